@@ -355,7 +355,7 @@ namespace P_GUI
 
         unsafe public void SceneChangedLight()
         {
-            m_pSelectedLight = 0;
+            m_pSelectedLight = null;
             lightComboBox_DropDown(null, null);
             // Same assumption as the cube map reset: the refilled light list must not be empty.
             lightComboBox.SelectedIndex = 0;
@@ -365,7 +365,7 @@ namespace P_GUI
         {
             // Reset the selection and empty the list before repopulating, so no entry from the old
             // scene survives.
-            m_pSelectedCubemap = 0;
+            m_pSelectedCubemap = null;
             cubemapCubemapsComboBox.Items.Clear();
             cubemapCubemapsComboBox_DropDown(null, null);
             // Index 0 assumes the refill added at least one entry. An empty list would make this
