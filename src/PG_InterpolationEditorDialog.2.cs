@@ -207,6 +207,9 @@ namespace P_GUI
                     return false;
                 }
             }
+            // The question is answered, or a forced shutdown drops the edits, so FormClosing must
+            // not ask again.
+            if (m_pEditorCalculations != null) PC_EditorCalculations.PC_SetModified(m_pEditorCalculations, false);
             // Close() raises FormClosing and FormClosed as usual, so the manager is notified
             // through the FormClosed handler.
             Close();
@@ -351,14 +354,23 @@ namespace P_GUI
 
         unsafe public void light_CopyLight(object sender, EventArgs e)
         {
+            if (m_pSelectedLight == null) return;
+            // The copy gets a name of its own, so that the list can find it by name.
+            PR_LightBase* l_pCopy = PR_LightBase.lb_Copy(m_pSelectedLight);
+            String l_sName = UniqueLightName(m_pLightTabScene, m_sSelectedLightName + " copy ");
+            l_pCopy->m_sDebugString->pcs_Set(l_sName);
+            m_pLightTabScene->sc_AddLight(l_pCopy);
+            lightComboBox.Items.Add(l_sName);
+            lightComboBox.SelectedIndex = lightComboBox.Items.IndexOf(l_sName);
         }
 
         unsafe public void SceneChangedLight()
         {
             m_pSelectedLight = null;
             lightComboBox_DropDown(null, null);
-            // Same assumption as the cube map reset: the refilled light list must not be empty.
-            lightComboBox.SelectedIndex = 0;
+            // The first light is shown; a scene without lights leaves the list without a selection
+            // and the boxes empty.
+            lightComboBox.SelectedIndex = lightComboBox.Items.Count > 0 ? 0 : -1;
         }
 
         public unsafe void SceneChangedCubeMap()
@@ -368,9 +380,8 @@ namespace P_GUI
             m_pSelectedCubemap = null;
             cubemapCubemapsComboBox.Items.Clear();
             cubemapCubemapsComboBox_DropDown(null, null);
-            // Index 0 assumes the refill added at least one entry. An empty list would make this
-            // assignment throw.
-            cubemapCubemapsComboBox.SelectedIndex = 0;
+            // The new scene's first cube map is shown; a scene without any leaves nothing selected.
+            cubemapCubemapsComboBox.SelectedIndex = cubemapCubemapsComboBox.Items.Count > 0 ? 0 : -1;
         }
 
         public unsafe void cubemap_tick(object sender, PaintEventArgs e)

@@ -1043,6 +1043,7 @@ namespace P_GUI
             this.demoControlsButtonPlaceCP.TabIndex = 14;
             this.demoControlsButtonPlaceCP.Text = "Place Sel";
             this.demoControlsButtonPlaceCP.UseVisualStyleBackColor = true;
+            this.demoControlsButtonPlaceCP.Click += new System.EventHandler(this.demoControls_ButtonClicked);
             this.demoControlsButtonPlaceCP.MouseHover += new System.EventHandler(this.demoControls_MouseHover);
             // 
             // demoControlsButtonUnhideAll

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Windows.Forms;
 
 namespace P_GUI.Tests
@@ -48,9 +49,17 @@ namespace P_GUI.Tests
             return (T)p_pObject.GetType().GetField(p_sField, Any).GetValue(p_pObject);
         }
 
+        // Mono boxes a pointer field's value as a null Pointer, so the field is read by IL instead.
         public static void* GetPointer(object p_pObject, string p_sField)
         {
-            return Pointer.Unbox(p_pObject.GetType().GetField(p_sField, Any).GetValue(p_pObject));
+            FieldInfo l_pField = p_pObject.GetType().GetField(p_sField, Any);
+            DynamicMethod l_pGetter = new DynamicMethod("Get" + p_sField, typeof(IntPtr), new Type[] { typeof(object) }, typeof(TestSupport).Module, true);
+            ILGenerator l_pIL = l_pGetter.GetILGenerator();
+            l_pIL.Emit(OpCodes.Ldarg_0);
+            l_pIL.Emit(OpCodes.Castclass, l_pField.DeclaringType);
+            l_pIL.Emit(OpCodes.Ldfld, l_pField);
+            l_pIL.Emit(OpCodes.Ret);
+            return (void*)((Func<object, IntPtr>)l_pGetter.CreateDelegate(typeof(Func<object, IntPtr>)))(p_pObject);
         }
 
         public static object Call(object p_pObject, string p_sMethod, params object[] p_aArguments)
