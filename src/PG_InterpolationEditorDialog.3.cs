@@ -286,25 +286,24 @@ namespace P_GUI
             if (m_selectedTabIndex == 0) ShowFrontInterpolation(splineXCheckBox.Checked, splineYCheckBox.Checked, splineZCheckBox.Checked);
         }
 
-        // A value that parses and differs is applied, so filling the box is no edit.
-        unsafe void startTimeTextBox_TextChanged(Object sender, EventArgs e)
+        // Applies the number in a time box when it parses and differs, so that filling the box is
+        // no edit; true when the time changed.
+        private unsafe bool ApplyTime(TextBox p_pBox, double* p_pTime)
         {
             double l_dTime;
-            if (m_pCurrentVertexInterpolation != null && TryParseNumber(startTimeTextBox.Text, out l_dTime) && l_dTime != m_pCurrentVertexInterpolation->m_dStartTime)
-            {
-                m_pCurrentVertexInterpolation->m_dStartTime = l_dTime;
-                InterpolationTimeChanged(m_pCurrentVertexInterpolation);
-            }
+            if (!TryParseNumber(p_pBox.Text, out l_dTime) || l_dTime == *p_pTime) return false;
+            *p_pTime = l_dTime;
+            return true;
+        }
+
+        unsafe void startTimeTextBox_TextChanged(Object sender, EventArgs e)
+        {
+            if (m_pCurrentVertexInterpolation != null && ApplyTime(startTimeTextBox, &m_pCurrentVertexInterpolation->m_dStartTime)) InterpolationTimeChanged(m_pCurrentVertexInterpolation);
         }
 
         unsafe void endTimeTextBox_TextChanged(Object sender, EventArgs e)
         {
-            double l_dTime;
-            if (m_pCurrentVertexInterpolation != null && TryParseNumber(endTimeTextBox.Text, out l_dTime) && l_dTime != m_pCurrentVertexInterpolation->m_dEndTime)
-            {
-                m_pCurrentVertexInterpolation->m_dEndTime = l_dTime;
-                InterpolationTimeChanged(m_pCurrentVertexInterpolation);
-            }
+            if (m_pCurrentVertexInterpolation != null && ApplyTime(endTimeTextBox, &m_pCurrentVertexInterpolation->m_dEndTime)) InterpolationTimeChanged(m_pCurrentVertexInterpolation);
         }
 
         // An edited time marks the graph modified when it shows that interpolation, and redraws.

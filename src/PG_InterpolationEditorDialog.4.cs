@@ -91,14 +91,9 @@ namespace P_GUI
             if (m_selectedTabIndex == 1) ShowFrontInterpolation(true, true, true);
         }
 
-        // A value that parses and differs is applied, so filling the box is no edit.
         unsafe void cameraStartTimeTextBox_TextChanged(object sender, EventArgs e)
         {
-            double l_dTime;
-            if (m_pCurrentAnimatedCamera != null && TryParseNumber(cameraStartTimeTextBox.Text, out l_dTime) && l_dTime != m_pCurrentAnimatedCamera->m_dStartTime)
-            {
-                m_pCurrentAnimatedCamera->m_dStartTime = l_dTime;
-            }
+            if (m_pCurrentAnimatedCamera != null) ApplyTime(cameraStartTimeTextBox, &m_pCurrentAnimatedCamera->m_dStartTime);
         }
 
         unsafe void cameraStartTimeTextBox_Leave(object sender, EventArgs e)
@@ -108,11 +103,7 @@ namespace P_GUI
 
         unsafe void cameraEndTimeTextBox_TextChanged(object sender, EventArgs e)
         {
-            double l_dTime;
-            if (m_pCurrentAnimatedCamera != null && TryParseNumber(cameraEndTimeTextBox.Text, out l_dTime) && l_dTime != m_pCurrentAnimatedCamera->m_dEndTime)
-            {
-                m_pCurrentAnimatedCamera->m_dEndTime = l_dTime;
-            }
+            if (m_pCurrentAnimatedCamera != null) ApplyTime(cameraEndTimeTextBox, &m_pCurrentAnimatedCamera->m_dEndTime);
         }
 
         unsafe void cameraEndTimeTextBox_Leave(object sender, EventArgs e)

@@ -144,10 +144,8 @@ namespace P_GUI
 
         unsafe void light_ValueChangedDouble(object sender, EventArgs e)
         {
-            double l_dValue;
-            if (m_bFillingLightBoxes || m_pSelectedLight == null || !TryParseNumber(((TextBox)sender).Text, out l_dValue)) return;
-            if (sender == lightStartTimeTextBox) m_pSelectedLight->m_dStartTime = l_dValue;
-            else m_pSelectedLight->m_dEndTime = l_dValue;
+            if (m_bFillingLightBoxes || m_pSelectedLight == null) return;
+            ApplyTime((TextBox)sender, sender == lightStartTimeTextBox ? &m_pSelectedLight->m_dStartTime : &m_pSelectedLight->m_dEndTime);
         }
 
         unsafe void light_ValueChangedString(object sender, EventArgs e)

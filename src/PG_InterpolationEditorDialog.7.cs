@@ -101,28 +101,25 @@ namespace P_GUI
 
         unsafe void cubemap_TimeChanged(object sender, EventArgs e)
         {
-            double l_dTime;
-            if (!m_bFillingCubemapBoxes && m_pSelectedCubemap != null && TryParseNumber(cubemapTimeTextBox.Text, out l_dTime))
+            if (!m_bFillingCubemapBoxes && m_pSelectedCubemap != null)
             {
-                m_pSelectedCubemap->m_dTime = l_dTime;
+                ApplyTime(cubemapTimeTextBox, &m_pSelectedCubemap->m_dTime);
             }
         }
 
         unsafe void cubemap_StartTimeChanged(object sender, EventArgs e)
         {
-            double l_dTime;
-            if (!m_bFillingCubemapBoxes && m_pSelectedCubemap != null && TryParseNumber(cubemapStartTimeTextBox.Text, out l_dTime))
+            if (!m_bFillingCubemapBoxes && m_pSelectedCubemap != null)
             {
-                m_pSelectedCubemap->m_dStartTime = l_dTime;
+                ApplyTime(cubemapStartTimeTextBox, &m_pSelectedCubemap->m_dStartTime);
             }
         }
 
         unsafe void cubemap_EndTimeChanged(object sender, EventArgs e)
         {
-            double l_dTime;
-            if (!m_bFillingCubemapBoxes && m_pSelectedCubemap != null && TryParseNumber(cubemapEndTimeTextBox.Text, out l_dTime))
+            if (!m_bFillingCubemapBoxes && m_pSelectedCubemap != null)
             {
-                m_pSelectedCubemap->m_dEndTime = l_dTime;
+                ApplyTime(cubemapEndTimeTextBox, &m_pSelectedCubemap->m_dEndTime);
             }
         }
 
