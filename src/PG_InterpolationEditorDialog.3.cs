@@ -192,6 +192,7 @@ namespace P_GUI
                 selectedXValueLabel.Text = (l_pSelected != null ? l_pSelected->m_afValues[0] : 0.0f).ToString("0.000", m_pNumberFormat);
                 selectedYValueLabel.Text = (l_pSelected != null ? l_pSelected->m_afValues[1] : 0.0f).ToString("0.000", m_pNumberFormat);
                 selectedZValueLabel.Text = (l_pSelected != null ? l_pSelected->m_afValues[2] : 0.0f).ToString("0.000", m_pNumberFormat);
+                UpdateCurrentLabels();
             }
             m_pVisualisationBufferedGraphics.Render();
         }
@@ -232,8 +233,6 @@ namespace P_GUI
                 PC_EditorCalculations.PC_Zoom(l_pCalculations, e.X, e.Y, e.Delta);
                 UpdateVisualisation(false);
             }
-            currentTValueLabel.Text = PC_EditorCalculations.PC_PixelXToTime(l_pCalculations, e.X).ToString("0.000", m_pNumberFormat);
-            currentXValueLabel.Text = PC_EditorCalculations.PC_PixelYToValue(l_pCalculations, e.Y).ToString("0.000", m_pNumberFormat);
             switch (GetButtonValue(e))
             {
                 case 1:
@@ -251,6 +250,16 @@ namespace P_GUI
                     UpdateVisualisation(false);
                     break;
             }
+            // Kept after the pan, which moves the view by the pointer's way from the last position.
+            PC_EditorCalculations.PC_SetMousePosition(l_pCalculations, e.X, e.Y);
+            UpdateCurrentLabels();
+        }
+
+        // Current shows the time and value under the pointer.
+        private unsafe void UpdateCurrentLabels()
+        {
+            currentTValueLabel.Text = PC_EditorCalculations.PC_PixelXToTime(m_pEditorCalculations, m_pEditorCalculations->m_iMouseX).ToString("0.000", m_pNumberFormat);
+            currentXValueLabel.Text = PC_EditorCalculations.PC_PixelYToValue(m_pEditorCalculations, m_pEditorCalculations->m_iMouseY).ToString("0.000", m_pNumberFormat);
         }
 
         void visualisationPanel_MouseUp(Object sender, MouseEventArgs e)

@@ -97,6 +97,34 @@ namespace P_GUI.Tests
         }
 
         [Fact]
+        public void RightDragPansMiddleButtonScrubsTimeAndWheelZoomsAboutThePointer()
+        {
+            PG_InterpolationEditorDialogManager* l_pManager;
+            PG_InterpolationEditorDialog l_pDialog = OpenWith("intro/sky.int", out l_pManager);
+            PG_EditorCalculations* l_pCalculations = Calculations(l_pDialog);
+            double l_dTime = PC_EditorCalculations.PC_PixelXToTime(l_pCalculations, 100);
+
+            TestSupport.Call(l_pDialog, "visualisationPanel_MouseDown", null, new MouseEventArgs(MouseButtons.Right, 1, 100, 50, 0));
+            TestSupport.Call(l_pDialog, "visualisationPanel_MouseMove", null, new MouseEventArgs(MouseButtons.Right, 0, 150, 50, 0));
+            Assert.Equal(l_dTime, PC_EditorCalculations.PC_PixelXToTime(l_pCalculations, 150), 6);
+
+            TestSupport.Call(l_pDialog, "visualisationPanel_MouseDown", null, new MouseEventArgs(MouseButtons.Middle, 1, 150, 50, 0));
+            TestSupport.Call(l_pDialog, "visualisationPanel_MouseMove", null, new MouseEventArgs(MouseButtons.Middle, 0, 200, 50, 0));
+            Assert.True(l_pDialog.m_bManipulatingTime);
+            Assert.Equal(PC_EditorCalculations.PC_PixelXToTime(l_pCalculations, 200), PR_Renderer.m_pInstance.pr_Time, 6);
+            TestSupport.Call(l_pDialog, "visualisationPanel_MouseUp", null, new MouseEventArgs(MouseButtons.Middle, 1, 200, 50, 0));
+            Assert.False(l_pDialog.m_bManipulatingTime);
+
+            double l_dSpan = l_pCalculations->m_dMaxTime - l_pCalculations->m_dMinTime;
+            l_dTime = PC_EditorCalculations.PC_PixelXToTime(l_pCalculations, 200);
+            TestSupport.Call(l_pDialog, "visualisationPanel_MouseMove", null, new MouseEventArgs(MouseButtons.None, 0, 200, 50, 120));
+            Assert.True(l_pCalculations->m_dMaxTime - l_pCalculations->m_dMinTime < l_dSpan);
+            Assert.Equal(l_dTime, PC_EditorCalculations.PC_PixelXToTime(l_pCalculations, 200), 6);
+            Assert.Equal(l_dTime.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture), TestSupport.Get<Label>(l_pDialog, "currentTValueLabel").Text);
+            l_pDialog.CloseInterpolationEditorDialog(true);
+        }
+
+        [Fact]
         public void TimeBoxesApplyWhatParsesAndLeaveWritesTheStoredValueBack()
         {
             PG_InterpolationEditorDialogManager* l_pManager;
