@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
@@ -366,7 +365,8 @@ namespace P_GUI
             {
                 Process.Start(new ProcessStartInfo(l_sFileName) { UseShellExecute = true });
             }
-            catch (Win32Exception l_pException)
+            // No program for the file, or no file named: the shell would say so and go on.
+            catch (Exception l_pException)
             {
                 Console.WriteLine("Cannot open " + l_sFileName + ": " + l_pException.Message);
             }
