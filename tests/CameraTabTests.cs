@@ -7,33 +7,21 @@ namespace P_GUI.Tests
 {
     public unsafe class CameraTabTests
     {
-        static PG_InterpolationEditorDialog OpenCameraTab()
-        {
-            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenEditor();
-            TestSupport.Get<TabControl>(l_pDialog, "frameworkTabControl").SelectedIndex = 1;
-            return l_pDialog;
-        }
-
-        static void Type(PG_InterpolationEditorDialog p_pDialog, string p_sBox, string p_sText)
-        {
-            TestSupport.Get<TextBox>(p_pDialog, p_sBox).Text = p_sText;
-        }
-
         static void FillNewCamera(PG_InterpolationEditorDialog p_pDialog, string p_sStartPos)
         {
-            Type(p_pDialog, "cameraNewStartTimeTextBox", "2");
-            Type(p_pDialog, "cameraNewEndTimeTextBox", "6");
-            Type(p_pDialog, "cameraNewStartPosTextBox", p_sStartPos);
-            Type(p_pDialog, "cameraNewEndPosTextBox", "10 20 30");
-            Type(p_pDialog, "cameraNewTargetStartPosTextBox", "1 1 1");
-            Type(p_pDialog, "cameraNewTargetEndPosTextBox", "3 5 7");
-            Type(p_pDialog, "timeSlicingTextBox", "2");
+            TestSupport.Type(p_pDialog, "cameraNewStartTimeTextBox", "2");
+            TestSupport.Type(p_pDialog, "cameraNewEndTimeTextBox", "6");
+            TestSupport.Type(p_pDialog, "cameraNewStartPosTextBox", p_sStartPos);
+            TestSupport.Type(p_pDialog, "cameraNewEndPosTextBox", "10 20 30");
+            TestSupport.Type(p_pDialog, "cameraNewTargetStartPosTextBox", "1 1 1");
+            TestSupport.Type(p_pDialog, "cameraNewTargetEndPosTextBox", "3 5 7");
+            TestSupport.Type(p_pDialog, "timeSlicingTextBox", "2");
         }
 
         [Fact]
         public void CreateWithSlicingTwoMakesThreeEvenControlPoints()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenCameraTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(1);
             PR_Scene* l_pScene = PR_Renderer.m_pInstance.pr_CurrentScene;
             FillNewCamera(l_pDialog, "0 0 0");
             TestSupport.Get<Button>(l_pDialog, "cameraCreateButton").PerformClick();
@@ -69,7 +57,7 @@ namespace P_GUI.Tests
         [Fact]
         public void CreateWithFieldThatDoesNotParseMakesNothing()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenCameraTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(1);
             PR_Scene* l_pScene = PR_Renderer.m_pInstance.pr_CurrentScene;
             int l_iInterpolationCount = l_pScene->m_iInterpolationCount;
             FillNewCamera(l_pDialog, "1 x 3");
@@ -86,7 +74,7 @@ namespace P_GUI.Tests
         [Fact]
         public void DeleteOneOfTwoCamerasThenLastIsRefused()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenCameraTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(1);
             PR_Scene* l_pScene = PR_Renderer.m_pInstance.pr_CurrentScene;
             ComboBox l_pList = TestSupport.Get<ComboBox>(l_pDialog, "cameraComboBox");
             Button l_pDelete = TestSupport.Get<Button>(l_pDialog, "cameraDeleteButton");

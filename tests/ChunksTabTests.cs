@@ -8,13 +8,6 @@ namespace P_GUI.Tests
 {
     public unsafe class ChunksTabTests
     {
-        static PG_InterpolationEditorDialog OpenChunksTab()
-        {
-            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenEditor();
-            TestSupport.Get<TabControl>(l_pDialog, "frameworkTabControl").SelectedIndex = 5;
-            return l_pDialog;
-        }
-
         static string[] Items(PG_InterpolationEditorDialog p_pDialog, string p_sList)
         {
             return TestSupport.Get<ListBox>(p_pDialog, p_sList).Items.Cast<string>().ToArray();
@@ -27,15 +20,10 @@ namespace P_GUI.Tests
             else ((ListBox)l_pBox).SelectedItem = p_sName;
         }
 
-        static void Click(PG_InterpolationEditorDialog p_pDialog, string p_sButton)
-        {
-            TestSupport.Get<Button>(p_pDialog, p_sButton).PerformClick();
-        }
-
         [Fact]
         public void ChoosingASceneSplitsTheChunks()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenChunksTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(5);
             Choose(l_pDialog, "chunkSceneComboBox", "City");
             Choose(l_pDialog, "chunkListBoxCurrentScene", "traffic");
 
@@ -49,15 +37,15 @@ namespace P_GUI.Tests
         [Fact]
         public void RemoveThenAddRoundTrip()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenChunksTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(5);
             Choose(l_pDialog, "chunkListBoxCurrentScene", "sky");
-            Click(l_pDialog, "chunkRemoveChunkButton");
+            TestSupport.Click(l_pDialog, "chunkRemoveChunkButton");
 
             Assert.Equal(new[] { "terrain", "clouds" }, Items(l_pDialog, "chunkListBoxCurrentScene"));
             Assert.Equal(new[] { "city_blocks", "ocean", "sky", "traffic" }, Items(l_pDialog, "chunkListBoxAvailable"));
             Assert.Equal("", TestSupport.Get<TextBox>(l_pDialog, "chunkInterpolationTextBox").Text);
 
-            Click(l_pDialog, "chunkAddChunkButton");
+            TestSupport.Click(l_pDialog, "chunkAddChunkButton");
             Assert.Equal(new[] { "terrain", "clouds", "sky" }, Items(l_pDialog, "chunkListBoxCurrentScene"));
             Assert.Equal(new[] { "city_blocks", "ocean", "traffic" }, Items(l_pDialog, "chunkListBoxAvailable"));
             Assert.Equal("sky.int", TestSupport.Get<TextBox>(l_pDialog, "chunkInterpolationTextBox").Text);
@@ -67,13 +55,13 @@ namespace P_GUI.Tests
         [Fact]
         public void SaveChangesTheScenesChunksAndItsFile()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenChunksTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(5);
             Choose(l_pDialog, "chunkSceneComboBox", "City");
             Choose(l_pDialog, "chunkListBoxCurrentScene", "traffic");
-            Click(l_pDialog, "chunkRemoveChunkButton");
+            TestSupport.Click(l_pDialog, "chunkRemoveChunkButton");
             Choose(l_pDialog, "chunkListBoxAvailable", "ocean");
-            Click(l_pDialog, "chunkAddChunkButton");
-            Click(l_pDialog, "chunkSaveButton");
+            TestSupport.Click(l_pDialog, "chunkAddChunkButton");
+            TestSupport.Click(l_pDialog, "chunkSaveButton");
 
             string[] l_asExpected = { "city_blocks", "sky", "ocean" };
             PR_Scene* l_pCity = PR_Renderer.m_pInstance.pr_Scenes[1];

@@ -11,8 +11,7 @@ namespace P_GUI.Tests
         // The tab in front, painted, so that its Paint handler fills the list from the scene.
         static PG_InterpolationEditorDialog OpenCubeMapsTab()
         {
-            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenEditor();
-            TestSupport.Get<TabControl>(l_pDialog, "frameworkTabControl").SelectedIndex = 4;
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(4);
             TestSupport.Get<TabPage>(l_pDialog, "cubemapTabPage").Refresh();
             return l_pDialog;
         }
@@ -25,16 +24,6 @@ namespace P_GUI.Tests
         static string Box(PG_InterpolationEditorDialog p_pDialog, string p_sBox)
         {
             return TestSupport.Get<Control>(p_pDialog, p_sBox).Text;
-        }
-
-        static void Type(PG_InterpolationEditorDialog p_pDialog, string p_sBox, string p_sText)
-        {
-            TestSupport.Get<TextBox>(p_pDialog, p_sBox).Text = p_sText;
-        }
-
-        static void Click(PG_InterpolationEditorDialog p_pDialog, string p_sButton)
-        {
-            TestSupport.Get<Button>(p_pDialog, p_sButton).PerformClick();
         }
 
         [Fact]
@@ -53,10 +42,10 @@ namespace P_GUI.Tests
         {
             PG_InterpolationEditorDialog l_pDialog = OpenCubeMapsTab();
             PR_CubeMapPlacer* l_pPlacer = PR_Renderer.m_pInstance.pr_CurrentScene->m_ppCubeMapPlacers[0];
-            Type(l_pDialog, "cubemapPositionTextBox", "1.5 -2 3");
-            Type(l_pDialog, "cubemapInfluenceTextBox", "12.5");
-            Type(l_pDialog, "cubemapPositionTextBox", "1.5 -2");
-            Type(l_pDialog, "cubemapInfluenceTextBox", "x");
+            TestSupport.Type(l_pDialog, "cubemapPositionTextBox", "1.5 -2 3");
+            TestSupport.Type(l_pDialog, "cubemapInfluenceTextBox", "12.5");
+            TestSupport.Type(l_pDialog, "cubemapPositionTextBox", "1.5 -2");
+            TestSupport.Type(l_pDialog, "cubemapInfluenceTextBox", "x");
             Assert.Equal("1.5 -2 3", l_pPlacer->m_vPosition.ToString());
             Assert.Equal(12.5f, l_pPlacer->m_fInfluence);
             l_pDialog.CloseInterpolationEditorDialog(true);
@@ -67,8 +56,8 @@ namespace P_GUI.Tests
         {
             PG_InterpolationEditorDialog l_pDialog = OpenCubeMapsTab();
             PR_Renderer.m_pInstance.pr_Time = 7.5;
-            Type(l_pDialog, "cubemapNameTextBox", "lake");
-            Click(l_pDialog, "cubemapGenerateButton");
+            TestSupport.Type(l_pDialog, "cubemapNameTextBox", "lake");
+            TestSupport.Click(l_pDialog, "cubemapGenerateButton");
 
             PR_Scene* l_pScene = PR_Renderer.m_pInstance.pr_CurrentScene;
             Assert.Equal(2, l_pScene->m_iCubeMapPlacerCount);
@@ -79,7 +68,7 @@ namespace P_GUI.Tests
             Assert.Equal("intro/lake.cmp", List(l_pDialog).SelectedItem);
             Assert.Equal("intro/lake.dds", Box(l_pDialog, "cubemapDDSTextBox"));
 
-            Click(l_pDialog, "cubemapSaveButton");
+            TestSupport.Click(l_pDialog, "cubemapSaveButton");
             Assert.Contains("name lake", File.ReadAllLines("intro/lake.cmp"));
             Assert.Contains("cubemap intro/lake.cmp", File.ReadAllLines("intro.scene"));
             l_pDialog.CloseInterpolationEditorDialog(true);

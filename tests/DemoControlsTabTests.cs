@@ -7,13 +7,6 @@ namespace P_GUI.Tests
 {
     public unsafe class DemoControlsTabTests
     {
-        static PG_InterpolationEditorDialog OpenDemoControlsTab()
-        {
-            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenEditor();
-            TestSupport.Get<TabControl>(l_pDialog, "frameworkTabControl").SelectedIndex = 2;
-            return l_pDialog;
-        }
-
         // What the stand-in prints while the action runs.
         static string Printed(Action p_pAction)
         {
@@ -34,7 +27,7 @@ namespace P_GUI.Tests
         [Fact]
         public void ClickSendsItsKeyDownAndUp()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenDemoControlsTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(2);
             string l_sPrinted = Printed(() => TestSupport.Get<Button>(l_pDialog, "demoControlsButtonPlaceCP").PerformClick());
 
             Assert.Equal(new[] { "Key pressed: F", "Key released: F" }, l_sPrinted.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
@@ -45,7 +38,7 @@ namespace P_GUI.Tests
         [Fact]
         public void NextSceneChangesTheCurrentScene()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenDemoControlsTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(2);
             PR_Renderer l_pRenderer = PR_Renderer.m_pInstance;
             TestSupport.Get<Button>(l_pDialog, "demoControlsButtonNextScene").PerformClick();
 
@@ -57,7 +50,7 @@ namespace P_GUI.Tests
         [Fact]
         public void ForwardHoldsRightFromMouseDownToMouseUp()
         {
-            PG_InterpolationEditorDialog l_pDialog = OpenDemoControlsTab();
+            PG_InterpolationEditorDialog l_pDialog = TestSupport.OpenTab(2);
             PR_Renderer l_pRenderer = PR_Renderer.m_pInstance;
             Button l_pForward = TestSupport.Get<Button>(l_pDialog, "demoControlsButtonForward");
             MouseEventArgs l_pArgs = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);

@@ -49,14 +49,9 @@ namespace P_GUI.Tests
                 m_iWidth = p_iWidth, m_iHeight = p_iHeight, m_iRefreshRate_Numerator = p_iNumerator, m_iRefreshRate_Denominator = p_iDenominator });
         }
 
-        static T Field<T>(PG_DeviceConfigurationDialog p_pDialog, string p_sName)
-        {
-            return (T)typeof(PG_DeviceConfigurationDialog).GetField(p_sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p_pDialog);
-        }
-
         static ComboBox Box(PG_DeviceConfigurationDialog p_pDialog, string p_sName)
         {
-            return Field<ComboBox>(p_pDialog, "comboBox" + p_sName);
+            return TestSupport.Get<ComboBox>(p_pDialog, "comboBox" + p_sName);
         }
 
         static string Items(PG_DeviceConfigurationDialog p_pDialog, string p_sName)
@@ -77,7 +72,7 @@ namespace P_GUI.Tests
             Assert.Equal("GPU GL", Items(l_pDialog, "Device"));
             Assert.Equal("Screen GL", Items(l_pDialog, "Output"));
             Assert.Equal("800 x 600 @ 75 Hz|1920 x 1200", Items(l_pDialog, "Resolution"));
-            Assert.Equal(2, Field<System.Collections.ArrayList>(l_pDialog, "m_aSelectableScreenResolutions").Count);
+            Assert.Equal(2, TestSupport.Get<System.Collections.ArrayList>(l_pDialog, "m_aSelectableScreenResolutions").Count);
             Assert.Equal("4:3", Box(l_pDialog, "AspectRatio").SelectedItem);
             l_pDialog.Close();
         }
@@ -90,8 +85,8 @@ namespace P_GUI.Tests
             Box(l_pDialog, "AspectRatio").SelectedItem = "16:10";
             Box(l_pDialog, "Antialiasing").SelectedItem = "4x";
             Box(l_pDialog, "AudioDevice").SelectedIndex = 1;
-            Field<CheckBox>(l_pDialog, "checkBoxFullscreen").Checked = false;
-            Field<Button>(l_pDialog, "buttonOK").PerformClick();
+            TestSupport.Get<CheckBox>(l_pDialog, "checkBoxFullscreen").Checked = false;
+            TestSupport.Get<Button>(l_pDialog, "buttonOK").PerformClick();
 
             PG_ScreenResolution l_pResult = l_pDialog.GetScreenResolution();
             Assert.True(l_pDialog.IsResultValid());
@@ -107,7 +102,7 @@ namespace P_GUI.Tests
         public void AbortLeavesTheResultInvalid()
         {
             PG_DeviceConfigurationDialog l_pDialog = Show(false);
-            Field<Button>(l_pDialog, "buttonCancel").PerformClick();
+            TestSupport.Get<Button>(l_pDialog, "buttonCancel").PerformClick();
             Assert.False(l_pDialog.IsResultValid());
         }
 
@@ -123,16 +118,16 @@ namespace P_GUI.Tests
                 Box(l_pDialog, "Antialiasing").SelectedItem = "8x";
                 Box(l_pDialog, "RenderingQuality").SelectedItem = "Ultra";
                 Box(l_pDialog, "AudioDevice").SelectedIndex = 1;
-                Field<CheckBox>(l_pDialog, "checkBoxFullscreen").Checked = false;
-                Field<CheckBox>(l_pDialog, "checkBoxVSync").Checked = false;
-                Field<Button>(l_pDialog, "buttonOK").PerformClick();
+                TestSupport.Get<CheckBox>(l_pDialog, "checkBoxFullscreen").Checked = false;
+                TestSupport.Get<CheckBox>(l_pDialog, "checkBoxVSync").Checked = false;
+                TestSupport.Get<Button>(l_pDialog, "buttonOK").PerformClick();
 
                 PG_DeviceConfigurationDialog l_pNext = Show(false);
                 string l_sChosen = string.Join("|", new[] { "GraphicsAPI", "Device", "Output", "Resolution", "AspectRatio", "Antialiasing", "RenderingQuality", "AudioDevice" }
                     .Select(p_sName => Box(l_pNext, p_sName).SelectedItem));
                 Assert.Equal("OpenGL|GPU GL|Screen GL|1920 x 1200|5:4|8x|Ultra|Headphones", l_sChosen);
-                Assert.False(Field<CheckBox>(l_pNext, "checkBoxFullscreen").Checked);
-                Assert.False(Field<CheckBox>(l_pNext, "checkBoxVSync").Checked);
+                Assert.False(TestSupport.Get<CheckBox>(l_pNext, "checkBoxFullscreen").Checked);
+                Assert.False(TestSupport.Get<CheckBox>(l_pNext, "checkBoxVSync").Checked);
                 l_pNext.Close();
             }
             finally

@@ -44,6 +44,24 @@ namespace P_GUI.Tests
             return OpenEditor(out l_pManager);
         }
 
+        // The editor with the tab of that index in front.
+        public static PG_InterpolationEditorDialog OpenTab(int p_iTab)
+        {
+            PG_InterpolationEditorDialog l_pDialog = OpenEditor();
+            Get<TabControl>(l_pDialog, "frameworkTabControl").SelectedIndex = p_iTab;
+            return l_pDialog;
+        }
+
+        public static void Type(object p_pDialog, string p_sBox, string p_sText)
+        {
+            Get<TextBox>(p_pDialog, p_sBox).Text = p_sText;
+        }
+
+        public static void Click(object p_pDialog, string p_sButton)
+        {
+            Get<Button>(p_pDialog, p_sButton).PerformClick();
+        }
+
         public static T Get<T>(object p_pObject, string p_sField)
         {
             return (T)p_pObject.GetType().GetField(p_sField, Any).GetValue(p_pObject);
