@@ -182,7 +182,8 @@ namespace P_GUI
             p_pCalculations->m_bModified = true;
         }
 
-        // Moves the view with the pointer by the pixels it moved since the last call.
+        // Moves the view with the pointer by the pixels it moved since the stored mouse position;
+        // the caller stores the new position.
         public static void PC_Pan(PG_EditorCalculations* p_pCalculations, int p_iX, int p_iY)
         {
             double l_dTime = PC_PixelXToTime(p_pCalculations, p_pCalculations->m_iMouseX) - PC_PixelXToTime(p_pCalculations, p_iX);
@@ -191,7 +192,6 @@ namespace P_GUI
             p_pCalculations->m_dMaxTime += l_dTime;
             p_pCalculations->m_dMinValue += l_dValue;
             p_pCalculations->m_dMaxValue += l_dValue;
-            PC_SetMousePosition(p_pCalculations, p_iX, p_iY);
         }
 
         public static void PC_SetMousePosition(PG_EditorCalculations* p_pCalculations, int p_iX, int p_iY)
