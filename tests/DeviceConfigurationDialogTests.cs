@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,8 +22,9 @@ namespace P_GUI.Tests
                 ?.SetValue(null, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
         }
 
-        // What the host does: two APIs, their devices, outputs and modes, two audio devices.
-        static PG_DeviceConfigurationDialog Show(bool p_bStoreSettings)
+        // What the host does: two APIs, their devices, outputs and modes, two audio devices, the
+        // banner images given, each shown for a few milliseconds.
+        static PG_DeviceConfigurationDialog Show(bool p_bStoreSettings, params Image[] p_aBanners)
         {
             PR_Application.app_Create(p_bStoreSettings);
             PG_DeviceConfigurationDialog l_pDialog = new PG_DeviceConfigurationDialog();
@@ -39,6 +42,10 @@ namespace P_GUI.Tests
             Mode(l_pDialog, 1, 0, 0, 1920, 1200, 0, 0);
             l_pDialog.AddAudioDevice(PC_String.pcs_Create("Speakers"));
             l_pDialog.AddAudioDevice(PC_String.pcs_Create("Headphones"));
+            foreach (Image l_pBanner in p_aBanners)
+            {
+                l_pDialog.AddBannerImage(l_pBanner, 5);
+            }
             l_pDialog.Show();
             return l_pDialog;
         }
@@ -104,6 +111,31 @@ namespace P_GUI.Tests
             PG_DeviceConfigurationDialog l_pDialog = Show(false);
             TestSupport.Get<Button>(l_pDialog, "buttonCancel").PerformClick();
             Assert.False(l_pDialog.IsResultValid());
+        }
+
+        [Fact]
+        public void TheBannerBlendsIntoTheNextImageAndWrapsAround()
+        {
+            Image l_pFirst = new Bitmap(4, 4), l_pSecond = new Bitmap(4, 4);
+            using (Graphics l_rGraphics = Graphics.FromImage(l_pSecond))
+            {
+                l_rGraphics.Clear(Color.Red);
+            }
+            PG_DeviceConfigurationDialog l_pDialog = Show(false, l_pFirst, l_pSecond);
+            PictureBox l_pBanner = TestSupport.Get<PictureBox>(l_pDialog, "pictureBoxBanner");
+            Assert.Same(l_pFirst, l_pBanner.Image);
+            // Each blend takes about a second; the bound only stops a broken banner from hanging.
+            Stopwatch l_pWatch = Stopwatch.StartNew();
+            foreach (Image l_pExpected in new[] { l_pSecond, l_pFirst })
+            {
+                while (l_pBanner.Image != l_pExpected && l_pWatch.Elapsed.TotalSeconds < 30)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.Same(l_pExpected, l_pBanner.Image);
+            }
+            TestSupport.Get<Button>(l_pDialog, "buttonCancel").PerformClick();
         }
 
         [Fact]
