@@ -65,7 +65,7 @@ namespace P_GUI {
                                      };
             ColorMatrix aColorMatrixObject = new ColorMatrix(aColorMatrix);
 
-            ImageAttributes aAttributes = new ImageAttributes();
+            using ImageAttributes aAttributes = new ImageAttributes();
             aAttributes.SetColorMatrix(aColorMatrixObject, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
             // The flag is checked again after drawing because closing may begin during DrawImage.
             // The flush is then skipped.
@@ -530,7 +530,9 @@ namespace P_GUI {
         }
      
         private void PG_GraphicsContextConfiguration_ReadAndApplyValuesFromRegistry() {
-            RegistryKey pMelleRaRegistryKey = Registry.CurrentUser.OpenSubKey("Software").OpenSubKey("MelleRa");
+            RegistryKey pSoftwareRegistryKey = Registry.CurrentUser.OpenSubKey("Software");
+            RegistryKey pMelleRaRegistryKey = pSoftwareRegistryKey.OpenSubKey("MelleRa");
+            pSoftwareRegistryKey.Close();
             if (pMelleRaRegistryKey != null) {
                 string sGraphicsAPI = null;
                 Object pGraphicsAPI = pMelleRaRegistryKey.GetValue("GraphicsAPI");
@@ -677,22 +679,26 @@ namespace P_GUI {
 
                 checkBoxFullscreen.Checked = bFullscreen;
                 checkBoxVSync.Checked = bVSync;
+                pMelleRaRegistryKey.Close();
             }
         }
 
         private void PG_GraphicsContextConfiguration_StoreValuesInRegistry() {
             // Both keys are opened writable because SetValue fails on a read-only handle.
-            RegistryKey pMelleRaRegistryKey = Registry.CurrentUser.OpenSubKey("Software", true).OpenSubKey("MelleRa", true);
+            RegistryKey pSoftwareRegistryKey = Registry.CurrentUser.OpenSubKey("Software", true);
+            RegistryKey pMelleRaRegistryKey = pSoftwareRegistryKey.OpenSubKey("MelleRa", true);
             if (pMelleRaRegistryKey == null) {
-                Registry.CurrentUser.OpenSubKey("Software", true).CreateSubKey("MelleRa");
-                // CreateSubKey's result is not kept, so the key is opened again for writing. If it
-                // still cannot be opened, nothing is saved.
-                pMelleRaRegistryKey = Registry.CurrentUser.OpenSubKey("Software", true).OpenSubKey("MelleRa", true);
+                pSoftwareRegistryKey.CreateSubKey("MelleRa").Close();
+                // CreateSubKey's result is closed at once, so the key is opened again for writing.
+                // If it still cannot be opened, nothing is saved.
+                pMelleRaRegistryKey = pSoftwareRegistryKey.OpenSubKey("MelleRa", true);
 
                 if (pMelleRaRegistryKey == null) {
+                    pSoftwareRegistryKey.Close();
                     return;
                 }
             }
+            pSoftwareRegistryKey.Close();
 
             // Every list must have a selection here, because SelectedItem is null when nothing is
             // chosen.
@@ -707,6 +713,7 @@ namespace P_GUI {
             // Booleans are written as DWord so the reader can parse them as 0 or 1.
             pMelleRaRegistryKey.SetValue("Fullscreen", checkBoxFullscreen.Checked ? true : false, RegistryValueKind.DWord);
             pMelleRaRegistryKey.SetValue("VSync", checkBoxVSync.Checked ? true : false, RegistryValueKind.DWord);
+            pMelleRaRegistryKey.Close();
         }
         #endregion
 

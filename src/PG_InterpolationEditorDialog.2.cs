@@ -78,6 +78,8 @@ namespace P_GUI
         Object  sender, 
         EventArgs   e     )
         {
+            // With no interpolation selected there is no file to open.
+            if (interpolationComboBox.SelectedIndex == -1) return;
             String l_sName = (String)interpolationComboBox.Items[interpolationComboBox.SelectedIndex];
             // The native routine takes an ANSI char pointer, so the managed string is copied into
             // unmanaged memory first. Characters outside the ANSI code page do not survive this.
@@ -85,6 +87,7 @@ namespace P_GUI
             sbyte* l_pName = (sbyte*)(void*)l_pLocName;
             
             tools_openFile(l_pName);
+            Marshal.FreeHGlobal(l_pLocName);
         }
 
         void splineCheckBox_CheckedChanged(
@@ -279,9 +282,9 @@ namespace P_GUI
 
         public void lightLabel_MouseHover(object sender, EventArgs e) 
         {
-            // A new ToolTip is created on every hover, and each one is tied to the label through
-            // SetToolTip.
-            ToolTip l_hTooltip = new ToolTip();
+            // One ToolTip serves every hover; SetToolTip replaces the label's text in it.
+            if (m_hTooltip == null) m_hTooltip = new ToolTip();
+            ToolTip l_hTooltip = m_hTooltip;
             l_hTooltip.ShowAlways = true;
             l_hTooltip.IsBalloon = false;
 	        
@@ -425,6 +428,7 @@ namespace P_GUI
             sbyte* l_pPath = (sbyte*)(void*)l_pLocPath;
             
             tools_openFile(l_pPath);
+            Marshal.FreeHGlobal(l_pLocPath);
         }
 
         public unsafe void chunk_OpenInterpolationButtonClicked(
@@ -440,6 +444,7 @@ namespace P_GUI
             sbyte* l_pName = (sbyte*)(void*)l_pLocName;
             
             tools_openFile(l_pName);
+            Marshal.FreeHGlobal(l_pLocName);
         }
 
         public void chunk_AddButtonClicked(
@@ -470,7 +475,8 @@ namespace P_GUI
             EventArgs e)
         {
             string l_sToolTip=null;
-            ToolTip l_hTooltip = new ToolTip();
+            if (m_hTooltip == null) m_hTooltip = new ToolTip();
+            ToolTip l_hTooltip = m_hTooltip;
             l_hTooltip.ShowAlways = true;
             l_hTooltip.IsBalloon = false;
 	        

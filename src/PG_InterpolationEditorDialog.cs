@@ -436,6 +436,9 @@ namespace P_GUI
 
         private Container components;
 
+        // The hover tooltips of the light labels and the demo control buttons.
+        private ToolTip m_hTooltip;
+
         /// <summary>
         /// GDI+ pens, brushes, fonts and string formats for the graph. They are not disposed in
         /// ReleaseResources.

@@ -97,6 +97,21 @@ namespace P_GUI.Tests
         }
 
         [Fact]
+        public void ClosingByTheEditorAnsweredNoAsksOnceAndCloses()
+        {
+            PG_InterpolationEditorDialogManager* l_pManager;
+            PG_InterpolationEditorDialog l_pDialog = OpenWith("intro/cam_orbit_pos.int", out l_pManager);
+            string l_sSaved = File.ReadAllText("intro/cam_orbit_pos.int");
+            Drag(l_pDialog, 10.0, 5.0, 9.0);
+
+            bool l_bClosed = false;
+            Assert.Single(TestSupport.AnswerMessageBoxes(DialogResult.No, () => l_bClosed = l_pDialog.CloseInterpolationEditorDialog(false)));
+            Assert.True(l_bClosed);
+            Assert.True(l_pManager->pgidm_GetDialog() == null);
+            Assert.Equal(l_sSaved, File.ReadAllText("intro/cam_orbit_pos.int"));
+        }
+
+        [Fact]
         public void RightDragPansMiddleButtonScrubsTimeAndWheelZoomsAboutThePointer()
         {
             PG_InterpolationEditorDialogManager* l_pManager;
@@ -152,6 +167,8 @@ namespace P_GUI.Tests
             ComboBox l_pList = TestSupport.Get<ComboBox>(l_pDialog, "interpolationComboBox");
             l_pList.Text = "orbit";
             TestSupport.Call(l_pDialog, "interpolationComboBox_TextUpdate", null, EventArgs.Empty);
+            // The search dropped the selection: Open Int has no file to open.
+            TestSupport.Click(l_pDialog, "interpolationOpenInExplorerButton");
             Assert.Equal(new object[] { "intro/cam_orbit_pos.int", "intro/cam_orbit_target.int" }, l_pList.Items.Cast<object>().ToArray());
             l_pList.DroppedDown = false;
             l_pList.SelectedItem = "intro/cam_orbit_target.int";
