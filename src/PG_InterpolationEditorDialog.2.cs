@@ -283,7 +283,6 @@ namespace P_GUI
         public void lightLabel_MouseHover(object sender, EventArgs e) 
         {
             // One ToolTip serves every hover; SetToolTip replaces the label's text in it.
-            if (m_hTooltip == null) m_hTooltip = new ToolTip();
             ToolTip l_hTooltip = m_hTooltip;
             l_hTooltip.ShowAlways = true;
             l_hTooltip.IsBalloon = false;
@@ -475,7 +474,6 @@ namespace P_GUI
             EventArgs e)
         {
             string l_sToolTip=null;
-            if (m_hTooltip == null) m_hTooltip = new ToolTip();
             ToolTip l_hTooltip = m_hTooltip;
             l_hTooltip.ShowAlways = true;
             l_hTooltip.IsBalloon = false;

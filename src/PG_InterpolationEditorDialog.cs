@@ -437,7 +437,7 @@ namespace P_GUI
         private Container components;
 
         // The hover tooltips of the light labels and the demo control buttons.
-        private ToolTip m_hTooltip;
+        private ToolTip m_hTooltip = new ToolTip();
 
         /// <summary>
         /// GDI+ pens, brushes, fonts and string formats for the graph. They are not disposed in
