@@ -82,7 +82,7 @@ namespace P_GUI {
         #endregion
 
         #region Event handlers
-        private void PG_DeviceConfigurationDialog_Load(object A_0, EventArgs A_1) {
+        private void PG_DeviceConfigurationDialog_Load(object sender, EventArgs e) {
             // Selecting the first graphics API fills the device, output and resolution lists
             // through their handlers.
             comboBoxGraphicsAPI.Items.AddRange(m_aGraphicsContexts.ToArray());
@@ -100,7 +100,7 @@ namespace P_GUI {
             StartBannerBlending();
         }
 
-        private void comboBoxGraphicsAPI_SelectedIndexChanged(object A_0, EventArgs A_1) {
+        private void comboBoxGraphicsAPI_SelectedIndexChanged(object sender, EventArgs e) {
             // Selecting the first device replaces the outputs and resolutions of the previous API
             // as well.
             comboBoxDevice.Items.Clear();
@@ -109,7 +109,7 @@ namespace P_GUI {
             comboBoxDevice.SelectedIndex = 0;
         }
 
-        private void comboBoxDevice_SelectedIndexChanged(object A_0, EventArgs A_1) {
+        private void comboBoxDevice_SelectedIndexChanged(object sender, EventArgs e) {
             ArrayList l_aDeviceOutputs = (ArrayList) m_aGraphicsContextOutputs[comboBoxGraphicsAPI.SelectedIndex];
             comboBoxOutput.Items.Clear();
             comboBoxOutput.Items.AddRange(((ArrayList) l_aDeviceOutputs[comboBoxDevice.SelectedIndex]).ToArray());
@@ -117,7 +117,7 @@ namespace P_GUI {
             comboBoxOutput.SelectedIndex = 0;
         }
 
-        private void comboBoxOutput_SelectedIndexChanged(object A_0, EventArgs A_1) {
+        private void comboBoxOutput_SelectedIndexChanged(object sender, EventArgs e) {
             // m_aSelectableScreenResolutions and the resolution list are filled in the same
             // order, because the resolution handler and Start index one by the other.
             m_aSelectableScreenResolutions.Clear();

@@ -83,9 +83,8 @@ namespace P_GUI {
 
         private void DisposeComponents() {
             // components may be null when the designer created nothing that needs it.
-            Container pComponents = components;
-            if (pComponents != null) {
-                pComponents.Dispose();
+            if (components != null) {
+                components.Dispose();
             }
         }
 
@@ -424,7 +423,7 @@ namespace P_GUI {
             PerformLayout();
         }
 
-        private void comboBoxResolution_SelectedIndexChanged(object A_0, EventArgs A_1) {
+        private void comboBoxResolution_SelectedIndexChanged(object sender, EventArgs e) {
             buttonOK.Enabled = true;
             comboBoxAspectRatio.Enabled = true;
             comboBoxAntialiasing.Enabled = true;
@@ -470,7 +469,7 @@ namespace P_GUI {
             }
         }
 
-        private void comboBoxAspectRatio_SelectedIndexChanged(object A_0, EventArgs A_1) {
+        private void comboBoxAspectRatio_SelectedIndexChanged(object sender, EventArgs e) {
             // OK is allowed only while an aspect ratio is selected. SelectedIndex is -1 when the
             // list has no selection.
             if (comboBoxAspectRatio.SelectedIndex != -1) {
@@ -481,7 +480,7 @@ namespace P_GUI {
             }
         }
 
-        private void buttonOK_Click(object A_0, EventArgs A_1) {
+        private void buttonOK_Click(object sender, EventArgs e) {
             m_bIsValid = true;
             // The chosen entry in the resolution list is filled in directly, so this object
             // carries the dialog's result.
@@ -516,14 +515,14 @@ namespace P_GUI {
             Close();
         }
 
-        private void buttonCancel_Click(object A_0, EventArgs A_1) {
+        private void buttonCancel_Click(object sender, EventArgs e) {
             // Closing by Abort leaves the result invalid, so callers must check IsResultValid
             // before using the resolution.
             m_bIsValid = false;
             Close();
         }
 
-        private void PG_GraphicsContextConfiguration_FormClosing(object A_0, FormClosingEventArgs A_1) {
+        private void PG_GraphicsContextConfiguration_FormClosing(object sender, FormClosingEventArgs e) {
             // Blending must stop before the form closes, or the timer could draw into a disposed
             // picture box.
             StopBannerBlending();
@@ -711,18 +710,18 @@ namespace P_GUI {
             pMelleRaRegistryKey.SetValue("RenderingQuality", comboBoxRenderingQuality.SelectedItem.ToString(), RegistryValueKind.String);
             pMelleRaRegistryKey.SetValue("AudioDevice", comboBoxAudioDevice.SelectedItem.ToString(), RegistryValueKind.String);
             // Booleans are written as DWord so the reader can parse them as 0 or 1.
-            pMelleRaRegistryKey.SetValue("Fullscreen", checkBoxFullscreen.Checked ? true : false, RegistryValueKind.DWord);
-            pMelleRaRegistryKey.SetValue("VSync", checkBoxVSync.Checked ? true : false, RegistryValueKind.DWord);
+            pMelleRaRegistryKey.SetValue("Fullscreen", checkBoxFullscreen.Checked, RegistryValueKind.DWord);
+            pMelleRaRegistryKey.SetValue("VSync", checkBoxVSync.Checked, RegistryValueKind.DWord);
             pMelleRaRegistryKey.Close();
         }
         #endregion
 
         #region Dispose
         [HandleProcessCorruptedStateExceptions]
-        protected override sealed void Dispose(bool A_0) {
+        protected override sealed void Dispose(bool disposing) {
             // The finally block makes sure the base form is disposed even if disposing the
             // components throws.
-            if (A_0) {
+            if (disposing) {
                 try {
                     DisposeComponents();
                 }
