@@ -218,7 +218,7 @@ namespace P_GUI
 public static unsafe partial class Module1
 {
     // The calculations' destructor: it lets go of the interpolation, which the scene owns.
-    public static void anr(P_GUI.PG_EditorCalculations* p_pCalculations)
+    public static void DestroyEditorCalculations(P_GUI.PG_EditorCalculations* p_pCalculations)
     {
         p_pCalculations->m_pInterpolation = null;
         p_pCalculations->m_iSelectedControlPoint = -1;

@@ -473,7 +473,7 @@ namespace P_GUI
 
         /// <summary>
         /// Native helper owned by this dialog. It is released only through ReleaseResources, which
-        /// calls Module1.anr and then Module1.delete and sets it to null.
+        /// calls Module1.DestroyEditorCalculations and then Module1.delete and sets it to null.
         /// </summary>
         private unsafe PG_EditorCalculations* m_pEditorCalculations;
 
@@ -514,36 +514,31 @@ namespace P_GUI
         /// </summary>
         private unsafe void ReleaseResources()
         {
-            PG_EditorCalculations* pEditorCalculations;
-            IDisposable pVisualisationBufferedGraphics;
             // Designer-created controls and any components registered with this container are
             // disposed here. The container may be null if no component ever registered with it.
-            IContainer components = this.components;
-            if (components != null)
+            if (this.components != null)
             {
-                components.Dispose();
+                this.components.Dispose();
             }
             // The buffered graphics comes from m_CurrentBufferedGraphicsContext, but only the
             // buffer is disposed here. The context itself is not released in this method.
-            pVisualisationBufferedGraphics = this.m_pVisualisationBufferedGraphics;
-            if (pVisualisationBufferedGraphics != null)
+            if (this.m_pVisualisationBufferedGraphics != null)
             {
-                pVisualisationBufferedGraphics.Dispose();
+                this.m_pVisualisationBufferedGraphics.Dispose();
             }
-            // The native object is copied into a local first. The field is then set to null only
-            // after the delete, so a second call sees null and skips the delete instead of freeing
-            // the same block twice.
-            pEditorCalculations = this.m_pEditorCalculations;
-            if (pEditorCalculations != null)
+            // The field is set to null only after the delete, so a second call sees null and skips
+            // the delete instead of freeing the same block twice.
+            if (this.m_pEditorCalculations != null)
             {
-                // Module1.anr runs on the object before Module1.delete releases its memory. Keep
-                // this order, because it would touch freed memory if it ran after the delete.
-                Module1.anr(pEditorCalculations);
-                Module1.delete((void*)pEditorCalculations);
+                // Module1.DestroyEditorCalculations runs on the object before Module1.delete
+                // releases its memory. Keep this order, because it would touch freed memory if it
+                // ran after the delete.
+                Module1.DestroyEditorCalculations(this.m_pEditorCalculations);
+                Module1.delete(this.m_pEditorCalculations);
             }
             // This runs even when the pointer was already null. After it, m_pEditorCalculations is
             // null in every case, and later drawing code must check for that instead of using it.
-            this.m_pEditorCalculations = (PG_EditorCalculations*)null;
+            this.m_pEditorCalculations = null;
         }
     }
 }

@@ -49,7 +49,7 @@ namespace P_GUI.Tests
             Assert.True(l_pCalculations->m_dMaxValue > 8.0 && l_pCalculations->m_dMaxValue < 9.0);
             Assert.Equal(8.0, PC_EditorCalculations.PC_PixelYToValue(l_pCalculations, (int)Math.Round(PC_EditorCalculations.PC_ValueToPixelY(l_pCalculations, 8.0))), 1);
 
-            Module1.anr(l_pCalculations);
+            Module1.DestroyEditorCalculations(l_pCalculations);
             Module1.delete(l_pCalculations);
         }
 
