@@ -154,11 +154,9 @@ namespace P_GUI
         {
             // The manager is notified only if it is still set. A null pointer means there is no
             // one to tell.
-            PG_InterpolationEditorDialogManager* l_pManager=m_pInterpolationEditorDialogManager;
-
-            if (l_pManager!=null)
+            if (m_pInterpolationEditorDialogManager!=null)
             {
-                l_pManager->pgidm_DialogClosed(sender);
+                m_pInterpolationEditorDialogManager->pgidm_DialogClosed(sender);
             }
         }
 
@@ -283,65 +281,64 @@ namespace P_GUI
         public void lightLabel_MouseHover(object sender, EventArgs e) 
         {
             // One ToolTip serves every hover; SetToolTip replaces the label's text in it.
-            ToolTip l_hTooltip = m_hTooltip;
-            l_hTooltip.ShowAlways = true;
-            l_hTooltip.IsBalloon = false;
+            m_hTooltip.ShowAlways = true;
+            m_hTooltip.IsBalloon = false;
 	        
             if (sender == this.lightPositionLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightPositionLabel, "Light Position");
+        		m_hTooltip.SetToolTip(this.lightPositionLabel, "Light Position");
 		    } 
             else if (sender == this.lightColorLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightColorLabel, "Light Colour (web colour)");
+        		m_hTooltip.SetToolTip(this.lightColorLabel, "Light Colour (web colour)");
             } 
             else if (sender == this.lightAttenuationLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightAttenuationLabel, "Attenuation (constant, linear, quadratic)");
+        		m_hTooltip.SetToolTip(this.lightAttenuationLabel, "Attenuation (constant, linear, quadratic)");
             } 
             else if (sender == this.lightMaxDistLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightMaxDistLabel, "Max Distance");
+        		m_hTooltip.SetToolTip(this.lightMaxDistLabel, "Max Distance");
             } 
             else if (sender == this.lightStrengthLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightStrengthLabel, "Strength of Light");
+        		m_hTooltip.SetToolTip(this.lightStrengthLabel, "Strength of Light");
             } 
             else if (sender == this.lightSpecularLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightSpecularLabel, "Specular Strength of Light");
+        		m_hTooltip.SetToolTip(this.lightSpecularLabel, "Specular Strength of Light");
             } 
             else if (sender == this.lightTargetLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightTargetLabel, "Target of Spotlight");
+        		m_hTooltip.SetToolTip(this.lightTargetLabel, "Target of Spotlight");
             } 
             else if (sender == this.lightUpVecLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightUpVecLabel, "Up Vector of Spotlight");
+        		m_hTooltip.SetToolTip(this.lightUpVecLabel, "Up Vector of Spotlight");
             } 
             else if (sender == this.lightNearDistLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightNearDistLabel, "Near Distance of Spotlight");
+        		m_hTooltip.SetToolTip(this.lightNearDistLabel, "Near Distance of Spotlight");
             } 
             else if (sender == this.lightShadowBiasLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightShadowBiasLabel, "Shadow Bias of Spotlight, base + adaptive width");
+        		m_hTooltip.SetToolTip(this.lightShadowBiasLabel, "Shadow Bias of Spotlight, base + adaptive width");
             } 
             else if (sender == this.lightFOVLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightFOVLabel, "FOV of Spotlight, in degrees");
+        		m_hTooltip.SetToolTip(this.lightFOVLabel, "FOV of Spotlight, in degrees");
             } 
             else if (sender == this.lightFOVFalloffLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightFOVFalloffLabel, "FOV Falloff in degrees");
+        		m_hTooltip.SetToolTip(this.lightFOVFalloffLabel, "FOV Falloff in degrees");
             } 
             else if (sender == this.lightShadowMapResLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightShadowMapResLabel, "Shadow Map Resolution");
+        		m_hTooltip.SetToolTip(this.lightShadowMapResLabel, "Shadow Map Resolution");
             } 
             else if (sender == this.lightVolumetricLabel) 
             {
-        		l_hTooltip.SetToolTip(this.lightVolumetricLabel, "Used in Volumelight PostFX");
+        		m_hTooltip.SetToolTip(this.lightVolumetricLabel, "Used in Volumelight PostFX");
             }
         }
 
@@ -474,9 +471,8 @@ namespace P_GUI
             EventArgs e)
         {
             string l_sToolTip=null;
-            ToolTip l_hTooltip = m_hTooltip;
-            l_hTooltip.ShowAlways = true;
-            l_hTooltip.IsBalloon = false;
+            m_hTooltip.ShowAlways = true;
+            m_hTooltip.IsBalloon = false;
 	        
             if (sender == this.demoControlsButtonModeFree)
             {
@@ -599,7 +595,7 @@ namespace P_GUI
 
             // An unlisted sender leaves l_sToolTip null, which sets no tooltip text for that
             // control.
-            l_hTooltip.SetToolTip(sender as Button, l_sToolTip);
+            m_hTooltip.SetToolTip(sender as Button, l_sToolTip);
         }
 
         protected override void Dispose(bool disposing)
