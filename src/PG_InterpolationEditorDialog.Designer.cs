@@ -66,20 +66,20 @@ namespace P_GUI
             this.cameraDebugStringTextBox = new System.Windows.Forms.TextBox();
             this.cameraComboBox = new System.Windows.Forms.ComboBox();
             this.demoControlTabPage = new System.Windows.Forms.TabPage();
-            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.demoControlsGroupBoxCameraAndTime = new System.Windows.Forms.GroupBox();
             this.demoControlsButtonNextScene = new System.Windows.Forms.Button();
             this.demoControlsButtonPrevScene = new System.Windows.Forms.Button();
             this.demoControlsButtonPrevCam = new System.Windows.Forms.Button();
             this.demoControlsButtonNextCam = new System.Windows.Forms.Button();
             this.demoControlsButtonRewind = new System.Windows.Forms.Button();
             this.demoControlsButtonForward = new System.Windows.Forms.Button();
-            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.demoControlsGroupBoxSpline = new System.Windows.Forms.GroupBox();
             this.demoControlsButtonPlaceCP = new System.Windows.Forms.Button();
             this.demoControlsButtonUnhideAll = new System.Windows.Forms.Button();
             this.demoControlsButtonHideSelected = new System.Windows.Forms.Button();
             this.demoControlsButtonNextCP = new System.Windows.Forms.Button();
             this.demoControlsButtonPrevCP = new System.Windows.Forms.Button();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.demoControlsGroupBoxMisc = new System.Windows.Forms.GroupBox();
             this.demoControlsButtonSaveFiles = new System.Windows.Forms.Button();
             this.demoControlsButtonUpdateNear = new System.Windows.Forms.Button();
             this.demoControlsButtonPlaceNear = new System.Windows.Forms.Button();
@@ -88,14 +88,14 @@ namespace P_GUI
             this.demoControlsButtonRenderCubemap = new System.Windows.Forms.Button();
             this.demoControlsButtonScreenshotTrue = new System.Windows.Forms.Button();
             this.demoControlsButtonScreenshotFalse = new System.Windows.Forms.Button();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.demoControlsGroupBoxDebugVisualizers = new System.Windows.Forms.GroupBox();
             this.demoControlsButtonVisCam = new System.Windows.Forms.Button();
             this.demoControlsButtonVisVertex = new System.Windows.Forms.Button();
             this.demoControlsButtonVisCubemap = new System.Windows.Forms.Button();
             this.demoControlsButtonVisLight = new System.Windows.Forms.Button();
             this.demoControlsButtonVisAudio = new System.Windows.Forms.Button();
             this.demoControlsButtonVisRotation = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.demoControlsGroupBoxCameraMode = new System.Windows.Forms.GroupBox();
             this.demoControlsButtonModeNormal = new System.Windows.Forms.Button();
             this.demoControlsButtonModeRail = new System.Windows.Forms.Button();
             this.demoControlsButtonModeFree = new System.Windows.Forms.Button();
@@ -203,11 +203,11 @@ namespace P_GUI
             this.cameraTabPage.SuspendLayout();
             this.cameraNewGroupBox.SuspendLayout();
             this.demoControlTabPage.SuspendLayout();
-            this.groupBox5.SuspendLayout();
-            this.groupBox4.SuspendLayout();
-            this.groupBox3.SuspendLayout();
-            this.groupBox2.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.demoControlsGroupBoxCameraAndTime.SuspendLayout();
+            this.demoControlsGroupBoxSpline.SuspendLayout();
+            this.demoControlsGroupBoxMisc.SuspendLayout();
+            this.demoControlsGroupBoxDebugVisualizers.SuspendLayout();
+            this.demoControlsGroupBoxCameraMode.SuspendLayout();
             this.lightTabPage.SuspendLayout();
             this.cubemapTabPage.SuspendLayout();
             this.chunkTabPage.SuspendLayout();
@@ -913,11 +913,11 @@ namespace P_GUI
             // 
             // demoControlTabPage
             // 
-            this.demoControlTabPage.Controls.Add(this.groupBox5);
-            this.demoControlTabPage.Controls.Add(this.groupBox4);
-            this.demoControlTabPage.Controls.Add(this.groupBox3);
-            this.demoControlTabPage.Controls.Add(this.groupBox2);
-            this.demoControlTabPage.Controls.Add(this.groupBox1);
+            this.demoControlTabPage.Controls.Add(this.demoControlsGroupBoxCameraAndTime);
+            this.demoControlTabPage.Controls.Add(this.demoControlsGroupBoxSpline);
+            this.demoControlTabPage.Controls.Add(this.demoControlsGroupBoxMisc);
+            this.demoControlTabPage.Controls.Add(this.demoControlsGroupBoxDebugVisualizers);
+            this.demoControlTabPage.Controls.Add(this.demoControlsGroupBoxCameraMode);
             this.demoControlTabPage.Location = new System.Drawing.Point(4, 25);
             this.demoControlTabPage.Margin = new System.Windows.Forms.Padding(4);
             this.demoControlTabPage.Name = "demoControlTabPage";
@@ -927,22 +927,22 @@ namespace P_GUI
             this.demoControlTabPage.Text = "Demo Controls";
             this.demoControlTabPage.UseVisualStyleBackColor = true;
             // 
-            // groupBox5
+            // demoControlsGroupBoxCameraAndTime
             // 
-            this.groupBox5.Controls.Add(this.demoControlsButtonNextScene);
-            this.groupBox5.Controls.Add(this.demoControlsButtonPrevScene);
-            this.groupBox5.Controls.Add(this.demoControlsButtonPrevCam);
-            this.groupBox5.Controls.Add(this.demoControlsButtonNextCam);
-            this.groupBox5.Controls.Add(this.demoControlsButtonRewind);
-            this.groupBox5.Controls.Add(this.demoControlsButtonForward);
-            this.groupBox5.Location = new System.Drawing.Point(153, 7);
-            this.groupBox5.Margin = new System.Windows.Forms.Padding(4);
-            this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Padding = new System.Windows.Forms.Padding(4);
-            this.groupBox5.Size = new System.Drawing.Size(223, 169);
-            this.groupBox5.TabIndex = 21;
-            this.groupBox5.TabStop = false;
-            this.groupBox5.Text = "Cam + Time";
+            this.demoControlsGroupBoxCameraAndTime.Controls.Add(this.demoControlsButtonNextScene);
+            this.demoControlsGroupBoxCameraAndTime.Controls.Add(this.demoControlsButtonPrevScene);
+            this.demoControlsGroupBoxCameraAndTime.Controls.Add(this.demoControlsButtonPrevCam);
+            this.demoControlsGroupBoxCameraAndTime.Controls.Add(this.demoControlsButtonNextCam);
+            this.demoControlsGroupBoxCameraAndTime.Controls.Add(this.demoControlsButtonRewind);
+            this.demoControlsGroupBoxCameraAndTime.Controls.Add(this.demoControlsButtonForward);
+            this.demoControlsGroupBoxCameraAndTime.Location = new System.Drawing.Point(153, 7);
+            this.demoControlsGroupBoxCameraAndTime.Margin = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxCameraAndTime.Name = "demoControlsGroupBoxCameraAndTime";
+            this.demoControlsGroupBoxCameraAndTime.Padding = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxCameraAndTime.Size = new System.Drawing.Size(223, 169);
+            this.demoControlsGroupBoxCameraAndTime.TabIndex = 21;
+            this.demoControlsGroupBoxCameraAndTime.TabStop = false;
+            this.demoControlsGroupBoxCameraAndTime.Text = "Cam + Time";
             // 
             // demoControlsButtonNextScene
             // 
@@ -1018,21 +1018,21 @@ namespace P_GUI
             this.demoControlsButtonForward.MouseHover += new System.EventHandler(this.demoControls_MouseHover);
             this.demoControlsButtonForward.MouseUp += new System.Windows.Forms.MouseEventHandler(this.demoControls_ButtonUp);
             // 
-            // groupBox4
+            // demoControlsGroupBoxSpline
             // 
-            this.groupBox4.Controls.Add(this.demoControlsButtonPlaceCP);
-            this.groupBox4.Controls.Add(this.demoControlsButtonUnhideAll);
-            this.groupBox4.Controls.Add(this.demoControlsButtonHideSelected);
-            this.groupBox4.Controls.Add(this.demoControlsButtonNextCP);
-            this.groupBox4.Controls.Add(this.demoControlsButtonPrevCP);
-            this.groupBox4.Location = new System.Drawing.Point(849, 7);
-            this.groupBox4.Margin = new System.Windows.Forms.Padding(4);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Padding = new System.Windows.Forms.Padding(4);
-            this.groupBox4.Size = new System.Drawing.Size(224, 169);
-            this.groupBox4.TabIndex = 20;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "Spline";
+            this.demoControlsGroupBoxSpline.Controls.Add(this.demoControlsButtonPlaceCP);
+            this.demoControlsGroupBoxSpline.Controls.Add(this.demoControlsButtonUnhideAll);
+            this.demoControlsGroupBoxSpline.Controls.Add(this.demoControlsButtonHideSelected);
+            this.demoControlsGroupBoxSpline.Controls.Add(this.demoControlsButtonNextCP);
+            this.demoControlsGroupBoxSpline.Controls.Add(this.demoControlsButtonPrevCP);
+            this.demoControlsGroupBoxSpline.Location = new System.Drawing.Point(849, 7);
+            this.demoControlsGroupBoxSpline.Margin = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxSpline.Name = "demoControlsGroupBoxSpline";
+            this.demoControlsGroupBoxSpline.Padding = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxSpline.Size = new System.Drawing.Size(224, 169);
+            this.demoControlsGroupBoxSpline.TabIndex = 20;
+            this.demoControlsGroupBoxSpline.TabStop = false;
+            this.demoControlsGroupBoxSpline.Text = "Spline";
             // 
             // demoControlsButtonPlaceCP
             // 
@@ -1094,24 +1094,24 @@ namespace P_GUI
             this.demoControlsButtonPrevCP.Click += new System.EventHandler(this.demoControls_ButtonClicked);
             this.demoControlsButtonPrevCP.MouseHover += new System.EventHandler(this.demoControls_MouseHover);
             // 
-            // groupBox3
+            // demoControlsGroupBoxMisc
             // 
-            this.groupBox3.Controls.Add(this.demoControlsButtonSaveFiles);
-            this.groupBox3.Controls.Add(this.demoControlsButtonUpdateNear);
-            this.groupBox3.Controls.Add(this.demoControlsButtonPlaceNear);
-            this.groupBox3.Controls.Add(this.demoControlsButtonReloadInterpolations);
-            this.groupBox3.Controls.Add(this.demoControlsButtonReloadMaterial);
-            this.groupBox3.Controls.Add(this.demoControlsButtonRenderCubemap);
-            this.groupBox3.Controls.Add(this.demoControlsButtonScreenshotTrue);
-            this.groupBox3.Controls.Add(this.demoControlsButtonScreenshotFalse);
-            this.groupBox3.Location = new System.Drawing.Point(617, 7);
-            this.groupBox3.Margin = new System.Windows.Forms.Padding(4);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Padding = new System.Windows.Forms.Padding(4);
-            this.groupBox3.Size = new System.Drawing.Size(224, 169);
-            this.groupBox3.TabIndex = 19;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "Misc";
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonSaveFiles);
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonUpdateNear);
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonPlaceNear);
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonReloadInterpolations);
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonReloadMaterial);
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonRenderCubemap);
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonScreenshotTrue);
+            this.demoControlsGroupBoxMisc.Controls.Add(this.demoControlsButtonScreenshotFalse);
+            this.demoControlsGroupBoxMisc.Location = new System.Drawing.Point(617, 7);
+            this.demoControlsGroupBoxMisc.Margin = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxMisc.Name = "demoControlsGroupBoxMisc";
+            this.demoControlsGroupBoxMisc.Padding = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxMisc.Size = new System.Drawing.Size(224, 169);
+            this.demoControlsGroupBoxMisc.TabIndex = 19;
+            this.demoControlsGroupBoxMisc.TabStop = false;
+            this.demoControlsGroupBoxMisc.Text = "Misc";
             // 
             // demoControlsButtonSaveFiles
             // 
@@ -1217,22 +1217,22 @@ namespace P_GUI
             this.demoControlsButtonScreenshotFalse.Click += new System.EventHandler(this.demoControls_ButtonClicked);
             this.demoControlsButtonScreenshotFalse.MouseHover += new System.EventHandler(this.demoControls_MouseHover);
             // 
-            // groupBox2
+            // demoControlsGroupBoxDebugVisualizers
             // 
-            this.groupBox2.Controls.Add(this.demoControlsButtonVisCam);
-            this.groupBox2.Controls.Add(this.demoControlsButtonVisVertex);
-            this.groupBox2.Controls.Add(this.demoControlsButtonVisCubemap);
-            this.groupBox2.Controls.Add(this.demoControlsButtonVisLight);
-            this.groupBox2.Controls.Add(this.demoControlsButtonVisAudio);
-            this.groupBox2.Controls.Add(this.demoControlsButtonVisRotation);
-            this.groupBox2.Location = new System.Drawing.Point(384, 7);
-            this.groupBox2.Margin = new System.Windows.Forms.Padding(4);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Padding = new System.Windows.Forms.Padding(4);
-            this.groupBox2.Size = new System.Drawing.Size(225, 169);
-            this.groupBox2.TabIndex = 18;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Debug Visualizers";
+            this.demoControlsGroupBoxDebugVisualizers.Controls.Add(this.demoControlsButtonVisCam);
+            this.demoControlsGroupBoxDebugVisualizers.Controls.Add(this.demoControlsButtonVisVertex);
+            this.demoControlsGroupBoxDebugVisualizers.Controls.Add(this.demoControlsButtonVisCubemap);
+            this.demoControlsGroupBoxDebugVisualizers.Controls.Add(this.demoControlsButtonVisLight);
+            this.demoControlsGroupBoxDebugVisualizers.Controls.Add(this.demoControlsButtonVisAudio);
+            this.demoControlsGroupBoxDebugVisualizers.Controls.Add(this.demoControlsButtonVisRotation);
+            this.demoControlsGroupBoxDebugVisualizers.Location = new System.Drawing.Point(384, 7);
+            this.demoControlsGroupBoxDebugVisualizers.Margin = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxDebugVisualizers.Name = "demoControlsGroupBoxDebugVisualizers";
+            this.demoControlsGroupBoxDebugVisualizers.Padding = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxDebugVisualizers.Size = new System.Drawing.Size(225, 169);
+            this.demoControlsGroupBoxDebugVisualizers.TabIndex = 18;
+            this.demoControlsGroupBoxDebugVisualizers.TabStop = false;
+            this.demoControlsGroupBoxDebugVisualizers.Text = "Debug Visualizers";
             // 
             // demoControlsButtonVisCam
             // 
@@ -1306,20 +1306,20 @@ namespace P_GUI
             this.demoControlsButtonVisRotation.Click += new System.EventHandler(this.demoControls_ButtonClicked);
             this.demoControlsButtonVisRotation.MouseHover += new System.EventHandler(this.demoControls_MouseHover);
             // 
-            // groupBox1
+            // demoControlsGroupBoxCameraMode
             // 
-            this.groupBox1.Controls.Add(this.demoControlsButtonModeNormal);
-            this.groupBox1.Controls.Add(this.demoControlsButtonModeRail);
-            this.groupBox1.Controls.Add(this.demoControlsButtonModeFree);
-            this.groupBox1.Controls.Add(this.demoControlsButtonModeRoam);
-            this.groupBox1.Location = new System.Drawing.Point(11, 7);
-            this.groupBox1.Margin = new System.Windows.Forms.Padding(4);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Padding = new System.Windows.Forms.Padding(4);
-            this.groupBox1.Size = new System.Drawing.Size(135, 169);
-            this.groupBox1.TabIndex = 17;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Camera Mode";
+            this.demoControlsGroupBoxCameraMode.Controls.Add(this.demoControlsButtonModeNormal);
+            this.demoControlsGroupBoxCameraMode.Controls.Add(this.demoControlsButtonModeRail);
+            this.demoControlsGroupBoxCameraMode.Controls.Add(this.demoControlsButtonModeFree);
+            this.demoControlsGroupBoxCameraMode.Controls.Add(this.demoControlsButtonModeRoam);
+            this.demoControlsGroupBoxCameraMode.Location = new System.Drawing.Point(11, 7);
+            this.demoControlsGroupBoxCameraMode.Margin = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxCameraMode.Name = "demoControlsGroupBoxCameraMode";
+            this.demoControlsGroupBoxCameraMode.Padding = new System.Windows.Forms.Padding(4);
+            this.demoControlsGroupBoxCameraMode.Size = new System.Drawing.Size(135, 169);
+            this.demoControlsGroupBoxCameraMode.TabIndex = 17;
+            this.demoControlsGroupBoxCameraMode.TabStop = false;
+            this.demoControlsGroupBoxCameraMode.Text = "Camera Mode";
             // 
             // demoControlsButtonModeNormal
             // 
@@ -2467,11 +2467,11 @@ namespace P_GUI
             this.cameraNewGroupBox.ResumeLayout(false);
             this.cameraNewGroupBox.PerformLayout();
             this.demoControlTabPage.ResumeLayout(false);
-            this.groupBox5.ResumeLayout(false);
-            this.groupBox4.ResumeLayout(false);
-            this.groupBox3.ResumeLayout(false);
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox1.ResumeLayout(false);
+            this.demoControlsGroupBoxCameraAndTime.ResumeLayout(false);
+            this.demoControlsGroupBoxSpline.ResumeLayout(false);
+            this.demoControlsGroupBoxMisc.ResumeLayout(false);
+            this.demoControlsGroupBoxDebugVisualizers.ResumeLayout(false);
+            this.demoControlsGroupBoxCameraMode.ResumeLayout(false);
             this.lightTabPage.ResumeLayout(false);
             this.lightTabPage.PerformLayout();
             this.cubemapTabPage.ResumeLayout(false);

@@ -424,15 +424,15 @@ namespace P_GUI
 
         private Button demoControlsButtonPlaceCP;
 
-        private GroupBox groupBox1;
+        private GroupBox demoControlsGroupBoxCameraMode;
 
-        private GroupBox groupBox2;
+        private GroupBox demoControlsGroupBoxDebugVisualizers;
 
-        private GroupBox groupBox3;
+        private GroupBox demoControlsGroupBoxMisc;
 
-        private GroupBox groupBox4;
+        private GroupBox demoControlsGroupBoxSpline;
 
-        private GroupBox groupBox5;
+        private GroupBox demoControlsGroupBoxCameraAndTime;
 
         private Container components;
 
