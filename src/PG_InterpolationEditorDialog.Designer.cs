@@ -62,7 +62,7 @@ namespace P_GUI
             this.cameraEndTimeTextBox = new System.Windows.Forms.TextBox();
             this.cameraEndTimeLabel = new System.Windows.Forms.Label();
             this.cameraStartTimeTextBox = new System.Windows.Forms.TextBox();
-            this.camerStartTimeLabel = new System.Windows.Forms.Label();
+            this.cameraStartTimeLabel = new System.Windows.Forms.Label();
             this.cameraDebugStringTextBox = new System.Windows.Forms.TextBox();
             this.cameraComboBox = new System.Windows.Forms.ComboBox();
             this.demoControlTabPage = new System.Windows.Forms.TabPage();
@@ -571,7 +571,7 @@ namespace P_GUI
             this.cameraTabPage.Controls.Add(this.cameraEndTimeTextBox);
             this.cameraTabPage.Controls.Add(this.cameraEndTimeLabel);
             this.cameraTabPage.Controls.Add(this.cameraStartTimeTextBox);
-            this.cameraTabPage.Controls.Add(this.camerStartTimeLabel);
+            this.cameraTabPage.Controls.Add(this.cameraStartTimeLabel);
             this.cameraTabPage.Controls.Add(this.cameraDebugStringTextBox);
             this.cameraTabPage.Controls.Add(this.cameraComboBox);
             this.cameraTabPage.Location = new System.Drawing.Point(4, 25);
@@ -878,15 +878,15 @@ namespace P_GUI
             this.cameraStartTimeTextBox.TextChanged += new System.EventHandler(this.cameraStartTimeTextBox_TextChanged);
             this.cameraStartTimeTextBox.Leave += new System.EventHandler(this.cameraStartTimeTextBox_Leave);
             // 
-            // camerStartTimeLabel
+            // cameraStartTimeLabel
             // 
-            this.camerStartTimeLabel.AutoSize = true;
-            this.camerStartTimeLabel.Location = new System.Drawing.Point(9, 111);
-            this.camerStartTimeLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.camerStartTimeLabel.Name = "camerStartTimeLabel";
-            this.camerStartTimeLabel.Size = new System.Drawing.Size(73, 17);
-            this.camerStartTimeLabel.TabIndex = 8;
-            this.camerStartTimeLabel.Text = "Start Time";
+            this.cameraStartTimeLabel.AutoSize = true;
+            this.cameraStartTimeLabel.Location = new System.Drawing.Point(9, 111);
+            this.cameraStartTimeLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.cameraStartTimeLabel.Name = "cameraStartTimeLabel";
+            this.cameraStartTimeLabel.Size = new System.Drawing.Size(73, 17);
+            this.cameraStartTimeLabel.TabIndex = 8;
+            this.cameraStartTimeLabel.Text = "Start Time";
             // 
             // cameraDebugStringTextBox
             // 

@@ -122,7 +122,7 @@ namespace P_GUI
 
         private TextBox cameraStartTimeTextBox;
 
-        private Label camerStartTimeLabel;
+        private Label cameraStartTimeLabel;
 
         private TextBox cameraDebugStringTextBox;
 
