@@ -88,10 +88,10 @@ static unsafe class Program
     {
         Bitmap l_pImage = new Bitmap(305, 80);
         using (Graphics l_pGraphics = Graphics.FromImage(l_pImage))
-        using (LinearGradientBrush l_pBrush = new LinearGradientBrush(new Rectangle(0, 0, 305, 80), p_iFrom, p_iTo, 20.0f))
+        using (LinearGradientBrush l_pBrush = new LinearGradientBrush(new Rectangle(0, 0, l_pImage.Width, l_pImage.Height), p_iFrom, p_iTo, 20.0f))
         using (Font l_pFont = new Font(FontFamily.GenericSansSerif, 28.0f, FontStyle.Bold))
         {
-            l_pGraphics.FillRectangle(l_pBrush, 0, 0, 305, 80);
+            l_pGraphics.FillRectangle(l_pBrush, 0, 0, l_pImage.Width, l_pImage.Height);
             l_pGraphics.DrawString(p_sText, l_pFont, Brushes.White, 12.0f, 16.0f);
         }
         return l_pImage;
